@@ -10,9 +10,10 @@ namespace habermanset
 
         protected void kaydetbuton_Click(object sender, System.EventArgs e)
         {
-            OleDbConnection con = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0; DATA Source=" + Server.MapPath("App_Data/haber.accdb"));
+            using OleDbConnection con = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0; DATA Source=" + Server.MapPath("App_Data/haber.accdb"));
             con.Open();
             string dosyaadi = System.IO.Path.GetFileName(yuklenecekresim.PostedFile.FileName);
+            if (!System.Text.RegularExpressions.Regex.IsMatch(dosyaadi, @"(?i)\.(jpe?g|png|gif)$")) return;
             yuklenecekresim.SaveAs(Server.MapPath("haberresimleri/" + dosyaadi));
             OleDbCommand ekle = new OleDbCommand("insert into haberler(haberbaslik,haberaciklama,haberresim) values (@haberbaslik,@haberaciklama,@haberresim)", con);
             ekle.Parameters.AddWithValue("@haberbaslik", haberbaslik.Text);

@@ -1,3 +1,3 @@
-// Yer tutucu: Mono'da olmayan OleDb ve ACE sürücüsü yerine Mono.Data.Sqlite.
+// Yer tutucu: OleDb yerine Mono.Data.Sqlite.
 global using OleDbConnection = Mono.Data.Sqlite.SqliteConnection;
 global using OleDbCommand = Mono.Data.Sqlite.SqliteCommand;
